@@ -1,0 +1,5 @@
+public static class MadLevel {
+	public enum Type { Level, Other }
+
+	public static MadLevelConfiguration activeConfiguration;
+}

@@ -1,0 +1,3 @@
+public class MadLevelIcon : UnityEngine.MonoBehaviour {
+	public MadLevelConfiguration.Level level;
+}
